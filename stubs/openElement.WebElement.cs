@@ -66,10 +66,7 @@ namespace openElement.WebElement.Common.Attributes
 
 		public ExportVar(EnuVarType VarType)
 		{
-			this.VarType = VarType;
 		}
-
-		public EnuVarType VarType { get; }
 	}
 
 	public class PageUpdateMode : Attribute
@@ -81,10 +78,7 @@ namespace openElement.WebElement.Common.Attributes
 
 		public PageUpdateMode(EnuUpdateMode UpdateMode)
 		{
-			this.UpdateMode = UpdateMode;
 		}
-
-		public EnuUpdateMode UpdateMode { get; }
 	}
 }
 
@@ -104,14 +98,7 @@ namespace openElement.WebElement.Common.Attributes.EditListOf
 
 		public ShowColumn(EnuRepositoryType RepositoryType, int Index, int Width)
 		{
-			this.RepositoryType = RepositoryType;
-			this.Index = Index;
-			this.Width = Width;
 		}
-
-		public EnuRepositoryType RepositoryType { get; }
-		public int Index { get; }
-		public int Width { get; }
 	}
 }
 
